@@ -7,7 +7,7 @@ using Mars.Common.Tools;
 using Mars.inPhoto.Core.Services;
 using Mars.inPhoto.Core;
 using Mars.inPhoto.Cs.Camera;
-using Mars.inPhoto.Cs.Camera.ParametersData;
+using static Mars.inPhoto.Cs.Camera.ParametersData;
 
 namespace Mars.inPhoto.Cs.Gui
 {

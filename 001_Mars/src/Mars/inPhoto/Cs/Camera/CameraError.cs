@@ -13,6 +13,11 @@ namespace Mars.inPhoto.Cs.Camera
         IncorrectMode,
 		NotEnoughDiskSpace,
 		OldPSModule,
-		LowBatteryLevel
+		LowBatteryLevel,
+		BrokenCommunication,
+		CameraIsBusy,
+		CameraIsFault,
+		CantEstablishConnection,
+		ConnectedCameraIsNotSupported
     };
 }
