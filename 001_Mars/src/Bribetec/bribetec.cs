@@ -581,6 +581,2509 @@ public sealed class ReadDevicesReq : pb::IMessage<ReadDevicesReq> {
 
 }
 
+public sealed class OpenDeviceReq : pb::IMessage<OpenDeviceReq> {
+  private static readonly pb::MessageParser<OpenDeviceReq> _parser = new pb::MessageParser<OpenDeviceReq>(() => new OpenDeviceReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<OpenDeviceReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[4]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public OpenDeviceReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public OpenDeviceReq(OpenDeviceReq other) : this() {
+    address_ = other.address_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public OpenDeviceReq Clone() {
+    return new OpenDeviceReq(this);
+  }
+
+  /// <summary>Field number for the "address" field.</summary>
+  public const int AddressFieldNumber = 1;
+  private string address_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string Address {
+    get { return address_; }
+    set {
+      address_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as OpenDeviceReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(OpenDeviceReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Address != other.Address) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Address.Length != 0) hash ^= Address.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (Address.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Address);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (Address.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Address);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(OpenDeviceReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Address.Length != 0) {
+      Address = other.Address;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          Address = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class OpenDeviceResp : pb::IMessage<OpenDeviceResp> {
+  private static readonly pb::MessageParser<OpenDeviceResp> _parser = new pb::MessageParser<OpenDeviceResp>(() => new OpenDeviceResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<OpenDeviceResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[5]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public OpenDeviceResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public OpenDeviceResp(OpenDeviceResp other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public OpenDeviceResp Clone() {
+    return new OpenDeviceResp(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as OpenDeviceResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(OpenDeviceResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(OpenDeviceResp other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class CloseDeviceReq : pb::IMessage<CloseDeviceReq> {
+  private static readonly pb::MessageParser<CloseDeviceReq> _parser = new pb::MessageParser<CloseDeviceReq>(() => new CloseDeviceReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<CloseDeviceReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[6]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public CloseDeviceReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public CloseDeviceReq(CloseDeviceReq other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public CloseDeviceReq Clone() {
+    return new CloseDeviceReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as CloseDeviceReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(CloseDeviceReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(CloseDeviceReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class CloseDeviceResp : pb::IMessage<CloseDeviceResp> {
+  private static readonly pb::MessageParser<CloseDeviceResp> _parser = new pb::MessageParser<CloseDeviceResp>(() => new CloseDeviceResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<CloseDeviceResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[7]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public CloseDeviceResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public CloseDeviceResp(CloseDeviceResp other) : this() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public CloseDeviceResp Clone() {
+    return new CloseDeviceResp(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as CloseDeviceResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(CloseDeviceResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(CloseDeviceResp other) {
+    if (other == null) {
+      return;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+      }
+    }
+  }
+
+}
+
+public sealed class ReadPreviewReq : pb::IMessage<ReadPreviewReq> {
+  private static readonly pb::MessageParser<ReadPreviewReq> _parser = new pb::MessageParser<ReadPreviewReq>(() => new ReadPreviewReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<ReadPreviewReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[8]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadPreviewReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadPreviewReq(ReadPreviewReq other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadPreviewReq Clone() {
+    return new ReadPreviewReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as ReadPreviewReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(ReadPreviewReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(ReadPreviewReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class PreviewFrame : pb::IMessage<PreviewFrame> {
+  private static readonly pb::MessageParser<PreviewFrame> _parser = new pb::MessageParser<PreviewFrame>(() => new PreviewFrame());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<PreviewFrame> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[9]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public PreviewFrame() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public PreviewFrame(PreviewFrame other) : this() {
+    data_ = other.data_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public PreviewFrame Clone() {
+    return new PreviewFrame(this);
+  }
+
+  /// <summary>Field number for the "data" field.</summary>
+  public const int DataFieldNumber = 1;
+  private pb::ByteString data_ = pb::ByteString.Empty;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public pb::ByteString Data {
+    get { return data_; }
+    set {
+      data_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as PreviewFrame);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(PreviewFrame other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Data != other.Data) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Data.Length != 0) hash ^= Data.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (Data.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteBytes(Data);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (Data.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Data);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(PreviewFrame other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Data.Length != 0) {
+      Data = other.Data;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          Data = input.ReadBytes();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class ShootReq : pb::IMessage<ShootReq> {
+  private static readonly pb::MessageParser<ShootReq> _parser = new pb::MessageParser<ShootReq>(() => new ShootReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<ShootReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[10]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ShootReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ShootReq(ShootReq other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ShootReq Clone() {
+    return new ShootReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as ShootReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(ShootReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(ShootReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class ShootResp : pb::IMessage<ShootResp> {
+  private static readonly pb::MessageParser<ShootResp> _parser = new pb::MessageParser<ShootResp>(() => new ShootResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<ShootResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[11]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ShootResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ShootResp(ShootResp other) : this() {
+    picture_ = other.picture_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ShootResp Clone() {
+    return new ShootResp(this);
+  }
+
+  /// <summary>Field number for the "picture" field.</summary>
+  public const int PictureFieldNumber = 1;
+  private pb::ByteString picture_ = pb::ByteString.Empty;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public pb::ByteString Picture {
+    get { return picture_; }
+    set {
+      picture_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as ShootResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(ShootResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Picture != other.Picture) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Picture.Length != 0) hash ^= Picture.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (Picture.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteBytes(Picture);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (Picture.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Picture);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(ShootResp other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Picture.Length != 0) {
+      Picture = other.Picture;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          Picture = input.ReadBytes();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class SetZoomReq : pb::IMessage<SetZoomReq> {
+  private static readonly pb::MessageParser<SetZoomReq> _parser = new pb::MessageParser<SetZoomReq>(() => new SetZoomReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetZoomReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[12]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetZoomReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetZoomReq(SetZoomReq other) : this() {
+    instanceId_ = other.instanceId_;
+    position_ = other.position_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetZoomReq Clone() {
+    return new SetZoomReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "position" field.</summary>
+  public const int PositionFieldNumber = 2;
+  private uint position_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public uint Position {
+    get { return position_; }
+    set {
+      position_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetZoomReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetZoomReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    if (Position != other.Position) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    if (Position != 0) hash ^= Position.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+    if (Position != 0) {
+      output.WriteRawTag(16);
+      output.WriteUInt32(Position);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    if (Position != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Position);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetZoomReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+    if (other.Position != 0) {
+      Position = other.Position;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+        case 16: {
+          Position = input.ReadUInt32();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class SetZoomResp : pb::IMessage<SetZoomResp> {
+  private static readonly pb::MessageParser<SetZoomResp> _parser = new pb::MessageParser<SetZoomResp>(() => new SetZoomResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetZoomResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[13]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetZoomResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetZoomResp(SetZoomResp other) : this() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetZoomResp Clone() {
+    return new SetZoomResp(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetZoomResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetZoomResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetZoomResp other) {
+    if (other == null) {
+      return;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+      }
+    }
+  }
+
+}
+
+public sealed class ReadPropertiesReq : pb::IMessage<ReadPropertiesReq> {
+  private static readonly pb::MessageParser<ReadPropertiesReq> _parser = new pb::MessageParser<ReadPropertiesReq>(() => new ReadPropertiesReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<ReadPropertiesReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[14]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadPropertiesReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadPropertiesReq(ReadPropertiesReq other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadPropertiesReq Clone() {
+    return new ReadPropertiesReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as ReadPropertiesReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(ReadPropertiesReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(ReadPropertiesReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class Properties : pb::IMessage<Properties> {
+  private static readonly pb::MessageParser<Properties> _parser = new pb::MessageParser<Properties>(() => new Properties());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<Properties> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[15]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public Properties() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public Properties(Properties other) : this() {
+    zoomPosition_ = other.zoomPosition_;
+    whiteBalance_ = other.whiteBalance_;
+    supportedWhiteBalance_ = other.supportedWhiteBalance_.Clone();
+    flashMode_ = other.flashMode_;
+    supportedFlashMode_ = other.supportedFlashMode_.Clone();
+    exposureMode_ = other.exposureMode_;
+    supportedExposureMode_ = other.supportedExposureMode_.Clone();
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public Properties Clone() {
+    return new Properties(this);
+  }
+
+  /// <summary>Field number for the "zoomPosition" field.</summary>
+  public const int ZoomPositionFieldNumber = 1;
+  private uint zoomPosition_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public uint ZoomPosition {
+    get { return zoomPosition_; }
+    set {
+      zoomPosition_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "whiteBalance" field.</summary>
+  public const int WhiteBalanceFieldNumber = 2;
+  private string whiteBalance_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string WhiteBalance {
+    get { return whiteBalance_; }
+    set {
+      whiteBalance_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "supportedWhiteBalance" field.</summary>
+  public const int SupportedWhiteBalanceFieldNumber = 3;
+  private static readonly pb::FieldCodec<string> _repeated_supportedWhiteBalance_codec
+      = pb::FieldCodec.ForString(26);
+  private readonly pbc::RepeatedField<string> supportedWhiteBalance_ = new pbc::RepeatedField<string>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public pbc::RepeatedField<string> SupportedWhiteBalance {
+    get { return supportedWhiteBalance_; }
+  }
+
+  /// <summary>Field number for the "flashMode" field.</summary>
+  public const int FlashModeFieldNumber = 4;
+  private string flashMode_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string FlashMode {
+    get { return flashMode_; }
+    set {
+      flashMode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "supportedFlashMode" field.</summary>
+  public const int SupportedFlashModeFieldNumber = 5;
+  private static readonly pb::FieldCodec<string> _repeated_supportedFlashMode_codec
+      = pb::FieldCodec.ForString(42);
+  private readonly pbc::RepeatedField<string> supportedFlashMode_ = new pbc::RepeatedField<string>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public pbc::RepeatedField<string> SupportedFlashMode {
+    get { return supportedFlashMode_; }
+  }
+
+  /// <summary>Field number for the "exposureMode" field.</summary>
+  public const int ExposureModeFieldNumber = 6;
+  private string exposureMode_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string ExposureMode {
+    get { return exposureMode_; }
+    set {
+      exposureMode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "supportedExposureMode" field.</summary>
+  public const int SupportedExposureModeFieldNumber = 7;
+  private static readonly pb::FieldCodec<string> _repeated_supportedExposureMode_codec
+      = pb::FieldCodec.ForString(58);
+  private readonly pbc::RepeatedField<string> supportedExposureMode_ = new pbc::RepeatedField<string>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public pbc::RepeatedField<string> SupportedExposureMode {
+    get { return supportedExposureMode_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as Properties);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(Properties other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (ZoomPosition != other.ZoomPosition) return false;
+    if (WhiteBalance != other.WhiteBalance) return false;
+    if(!supportedWhiteBalance_.Equals(other.supportedWhiteBalance_)) return false;
+    if (FlashMode != other.FlashMode) return false;
+    if(!supportedFlashMode_.Equals(other.supportedFlashMode_)) return false;
+    if (ExposureMode != other.ExposureMode) return false;
+    if(!supportedExposureMode_.Equals(other.supportedExposureMode_)) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (ZoomPosition != 0) hash ^= ZoomPosition.GetHashCode();
+    if (WhiteBalance.Length != 0) hash ^= WhiteBalance.GetHashCode();
+    hash ^= supportedWhiteBalance_.GetHashCode();
+    if (FlashMode.Length != 0) hash ^= FlashMode.GetHashCode();
+    hash ^= supportedFlashMode_.GetHashCode();
+    if (ExposureMode.Length != 0) hash ^= ExposureMode.GetHashCode();
+    hash ^= supportedExposureMode_.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (ZoomPosition != 0) {
+      output.WriteRawTag(8);
+      output.WriteUInt32(ZoomPosition);
+    }
+    if (WhiteBalance.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(WhiteBalance);
+    }
+    supportedWhiteBalance_.WriteTo(output, _repeated_supportedWhiteBalance_codec);
+    if (FlashMode.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(FlashMode);
+    }
+    supportedFlashMode_.WriteTo(output, _repeated_supportedFlashMode_codec);
+    if (ExposureMode.Length != 0) {
+      output.WriteRawTag(50);
+      output.WriteString(ExposureMode);
+    }
+    supportedExposureMode_.WriteTo(output, _repeated_supportedExposureMode_codec);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (ZoomPosition != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ZoomPosition);
+    }
+    if (WhiteBalance.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(WhiteBalance);
+    }
+    size += supportedWhiteBalance_.CalculateSize(_repeated_supportedWhiteBalance_codec);
+    if (FlashMode.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(FlashMode);
+    }
+    size += supportedFlashMode_.CalculateSize(_repeated_supportedFlashMode_codec);
+    if (ExposureMode.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ExposureMode);
+    }
+    size += supportedExposureMode_.CalculateSize(_repeated_supportedExposureMode_codec);
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(Properties other) {
+    if (other == null) {
+      return;
+    }
+    if (other.ZoomPosition != 0) {
+      ZoomPosition = other.ZoomPosition;
+    }
+    if (other.WhiteBalance.Length != 0) {
+      WhiteBalance = other.WhiteBalance;
+    }
+    supportedWhiteBalance_.Add(other.supportedWhiteBalance_);
+    if (other.FlashMode.Length != 0) {
+      FlashMode = other.FlashMode;
+    }
+    supportedFlashMode_.Add(other.supportedFlashMode_);
+    if (other.ExposureMode.Length != 0) {
+      ExposureMode = other.ExposureMode;
+    }
+    supportedExposureMode_.Add(other.supportedExposureMode_);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 8: {
+          ZoomPosition = input.ReadUInt32();
+          break;
+        }
+        case 18: {
+          WhiteBalance = input.ReadString();
+          break;
+        }
+        case 26: {
+          supportedWhiteBalance_.AddEntriesFrom(input, _repeated_supportedWhiteBalance_codec);
+          break;
+        }
+        case 34: {
+          FlashMode = input.ReadString();
+          break;
+        }
+        case 42: {
+          supportedFlashMode_.AddEntriesFrom(input, _repeated_supportedFlashMode_codec);
+          break;
+        }
+        case 50: {
+          ExposureMode = input.ReadString();
+          break;
+        }
+        case 58: {
+          supportedExposureMode_.AddEntriesFrom(input, _repeated_supportedExposureMode_codec);
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class GetPropertiesReq : pb::IMessage<GetPropertiesReq> {
+  private static readonly pb::MessageParser<GetPropertiesReq> _parser = new pb::MessageParser<GetPropertiesReq>(() => new GetPropertiesReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<GetPropertiesReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[16]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public GetPropertiesReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public GetPropertiesReq(GetPropertiesReq other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public GetPropertiesReq Clone() {
+    return new GetPropertiesReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as GetPropertiesReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(GetPropertiesReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(GetPropertiesReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class SetWhiteBalanceReq : pb::IMessage<SetWhiteBalanceReq> {
+  private static readonly pb::MessageParser<SetWhiteBalanceReq> _parser = new pb::MessageParser<SetWhiteBalanceReq>(() => new SetWhiteBalanceReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetWhiteBalanceReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[17]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetWhiteBalanceReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetWhiteBalanceReq(SetWhiteBalanceReq other) : this() {
+    instanceId_ = other.instanceId_;
+    mode_ = other.mode_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetWhiteBalanceReq Clone() {
+    return new SetWhiteBalanceReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "mode" field.</summary>
+  public const int ModeFieldNumber = 2;
+  private string mode_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string Mode {
+    get { return mode_; }
+    set {
+      mode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetWhiteBalanceReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetWhiteBalanceReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    if (Mode != other.Mode) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    if (Mode.Length != 0) hash ^= Mode.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+    if (Mode.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Mode);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    if (Mode.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Mode);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetWhiteBalanceReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+    if (other.Mode.Length != 0) {
+      Mode = other.Mode;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+        case 18: {
+          Mode = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class SetWhiteBalanceResp : pb::IMessage<SetWhiteBalanceResp> {
+  private static readonly pb::MessageParser<SetWhiteBalanceResp> _parser = new pb::MessageParser<SetWhiteBalanceResp>(() => new SetWhiteBalanceResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetWhiteBalanceResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[18]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetWhiteBalanceResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetWhiteBalanceResp(SetWhiteBalanceResp other) : this() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetWhiteBalanceResp Clone() {
+    return new SetWhiteBalanceResp(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetWhiteBalanceResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetWhiteBalanceResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetWhiteBalanceResp other) {
+    if (other == null) {
+      return;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+      }
+    }
+  }
+
+}
+
+public sealed class SetFlashModeReq : pb::IMessage<SetFlashModeReq> {
+  private static readonly pb::MessageParser<SetFlashModeReq> _parser = new pb::MessageParser<SetFlashModeReq>(() => new SetFlashModeReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetFlashModeReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[19]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetFlashModeReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetFlashModeReq(SetFlashModeReq other) : this() {
+    instanceId_ = other.instanceId_;
+    mode_ = other.mode_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetFlashModeReq Clone() {
+    return new SetFlashModeReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "mode" field.</summary>
+  public const int ModeFieldNumber = 2;
+  private string mode_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string Mode {
+    get { return mode_; }
+    set {
+      mode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetFlashModeReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetFlashModeReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    if (Mode != other.Mode) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    if (Mode.Length != 0) hash ^= Mode.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+    if (Mode.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Mode);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    if (Mode.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Mode);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetFlashModeReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+    if (other.Mode.Length != 0) {
+      Mode = other.Mode;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+        case 18: {
+          Mode = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class SetFlashModeResp : pb::IMessage<SetFlashModeResp> {
+  private static readonly pb::MessageParser<SetFlashModeResp> _parser = new pb::MessageParser<SetFlashModeResp>(() => new SetFlashModeResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetFlashModeResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[20]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetFlashModeResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetFlashModeResp(SetFlashModeResp other) : this() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetFlashModeResp Clone() {
+    return new SetFlashModeResp(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetFlashModeResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetFlashModeResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetFlashModeResp other) {
+    if (other == null) {
+      return;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+      }
+    }
+  }
+
+}
+
+public sealed class SetExposureModeReq : pb::IMessage<SetExposureModeReq> {
+  private static readonly pb::MessageParser<SetExposureModeReq> _parser = new pb::MessageParser<SetExposureModeReq>(() => new SetExposureModeReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetExposureModeReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[21]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetExposureModeReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetExposureModeReq(SetExposureModeReq other) : this() {
+    instanceId_ = other.instanceId_;
+    mode_ = other.mode_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetExposureModeReq Clone() {
+    return new SetExposureModeReq(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "mode" field.</summary>
+  public const int ModeFieldNumber = 2;
+  private string mode_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string Mode {
+    get { return mode_; }
+    set {
+      mode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetExposureModeReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetExposureModeReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    if (Mode != other.Mode) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    if (Mode.Length != 0) hash ^= Mode.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+    if (Mode.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Mode);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    if (Mode.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Mode);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetExposureModeReq other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+    if (other.Mode.Length != 0) {
+      Mode = other.Mode;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+        case 18: {
+          Mode = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
+public sealed class SetExposureModeResp : pb::IMessage<SetExposureModeResp> {
+  private static readonly pb::MessageParser<SetExposureModeResp> _parser = new pb::MessageParser<SetExposureModeResp>(() => new SetExposureModeResp());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<SetExposureModeResp> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[22]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetExposureModeResp() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetExposureModeResp(SetExposureModeResp other) : this() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public SetExposureModeResp Clone() {
+    return new SetExposureModeResp(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as SetExposureModeResp);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(SetExposureModeResp other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(SetExposureModeResp other) {
+    if (other == null) {
+      return;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+      }
+    }
+  }
+
+}
+
+public sealed class ReadFailedInstancesReq : pb::IMessage<ReadFailedInstancesReq> {
+  private static readonly pb::MessageParser<ReadFailedInstancesReq> _parser = new pb::MessageParser<ReadFailedInstancesReq>(() => new ReadFailedInstancesReq());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<ReadFailedInstancesReq> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[23]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadFailedInstancesReq() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadFailedInstancesReq(ReadFailedInstancesReq other) : this() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public ReadFailedInstancesReq Clone() {
+    return new ReadFailedInstancesReq(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as ReadFailedInstancesReq);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(ReadFailedInstancesReq other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(ReadFailedInstancesReq other) {
+    if (other == null) {
+      return;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+      }
+    }
+  }
+
+}
+
+public sealed class FailedInstance : pb::IMessage<FailedInstance> {
+  private static readonly pb::MessageParser<FailedInstance> _parser = new pb::MessageParser<FailedInstance>(() => new FailedInstance());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<FailedInstance> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Bribetec.BribetecReflection.Descriptor.MessageTypes[24]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public FailedInstance() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public FailedInstance(FailedInstance other) : this() {
+    instanceId_ = other.instanceId_;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public FailedInstance Clone() {
+    return new FailedInstance(this);
+  }
+
+  /// <summary>Field number for the "instanceId" field.</summary>
+  public const int InstanceIdFieldNumber = 1;
+  private string instanceId_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public string InstanceId {
+    get { return instanceId_; }
+    set {
+      instanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as FailedInstance);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(FailedInstance other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (InstanceId != other.InstanceId) return false;
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (InstanceId.Length != 0) hash ^= InstanceId.GetHashCode();
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+    if (InstanceId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(InstanceId);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    int size = 0;
+    if (InstanceId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(InstanceId);
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(FailedInstance other) {
+    if (other == null) {
+      return;
+    }
+    if (other.InstanceId.Length != 0) {
+      InstanceId = other.InstanceId;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+        default:
+          input.SkipLastField();
+          break;
+        case 10: {
+          InstanceId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+
+}
+
 #endregion
 
 }

@@ -35,6 +35,8 @@ namespace WFSDK {
 			proc.Start();
 
 			commChan = new Channel("127.0.0.1:27379", ChannelCredentials.Insecure);
+			// The service takes a moment to listen; calls made before it does fail at once.
+			commChan.ConnectAsync(DateTime.UtcNow.AddSeconds(10)).Wait();
 			client = new WFSdk.WFSdkClient(commChan);
 
 			// Both readers are async void and return at their first await, so the constructor does
