@@ -97,8 +97,32 @@ namespace Mars.Tests
                     var frame = Next<Bitmap>(h => camera.NewPreviewFrame += handler = new WFSDK.Camera.NewPreviewFrameHandler(h), f => true);
                     camera.NewPreviewFrame -= handler;
                     Assert.Equal(new Size(64, 48), frame.Size);
+                    // Longer than the 100 ms between frames: a stream left running has failed on a
+                    // frame with no handler by now and would serve no new one.
+                    Thread.Sleep(300);
                 }
             });
+        }
+
+        [Fact]
+        public void ListedDeviceFailsWithItsInstanceIdAndEndsItsStreams()
+        {
+            Environment.SetEnvironmentVariable("WFSDK_FAILING", "sim:2");
+            WFSDK.WFSDK sdk;
+            try { sdk = Start(); }
+            finally { Environment.SetEnvironmentVariable("WFSDK_FAILING", null); }
+            using (sdk)
+            {
+                WFSDK.Camera camera = null;
+                var failed = Next<string>(h =>
+                {
+                    sdk.InstanceFail += new WFSDK.WFSDK.InstanceFailHandler(h);
+                    camera = sdk.OpenDevice(sdk.GetDevices()[1]);
+                }, id => true);
+                Assert.Equal(camera.InstanceId, failed);
+                Assert.Equal(StatusCode.NotFound, Assert.Throws<RpcException>(() => camera.Shoot()).StatusCode);
+                Assert.True(Task.Run(sdk.Dispose).Wait(4000), "the failed camera's streams did not end");
+            }
         }
 
         [Fact]

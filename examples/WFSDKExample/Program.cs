@@ -15,7 +15,8 @@ internal static class Program
             var listed = new ManualResetEventSlim();
             sdk.DevicesListChanged += list => { Console.WriteLine("DevicesListChanged: " + list.Length + " devices"); listed.Set(); };
             listed.Wait(5000);
-            sdk.InstanceFail += id => Console.WriteLine("InstanceFail: " + id);
+            var failed = new ManualResetEventSlim();
+            sdk.InstanceFail += id => { Console.WriteLine("InstanceFail: " + id); failed.Set(); };
 
             var camera = sdk.OpenDevice(devices[0]);
             var p = camera.Properties;
@@ -23,7 +24,14 @@ internal static class Program
                 $"flash {p.FlashMode} of [{string.Join(", ", p.SupportedFlashMode)}], exposure {p.ExposureMode} of [{string.Join(", ", p.SupportedExposureMode)}]");
             camera.PropertiesChanged += props =>
                 Console.WriteLine($"PropertiesChanged: white balance {props.WhiteBalance}, flash {props.FlashMode}, exposure {props.ExposureMode}");
-            camera.SetWhiteBalance(args[1]);
+            try
+            {
+                camera.SetWhiteBalance(args[1]);
+            }
+            catch (RpcException e)
+            {
+                Console.WriteLine($"SetWhiteBalance(\"{args[1]}\"): {e.StatusCode}: {e.Status.Detail}");
+            }
             camera.SetFlashMode("Auto");
             camera.SetExposureMode("Manual");
             Thread.Sleep(500);
@@ -53,6 +61,19 @@ internal static class Program
             Console.WriteLine("ShootTo: wrote " + args[0]);
             camera.Close();
             Console.WriteLine("Close: done");
+
+            // A device listed in WFSDK_FAILING fails about a second after it opens; its instance is
+            // gone then, so only a camera that did not fail is closed.
+            if (devices.Length > 1)
+            {
+                var second = sdk.OpenDevice(devices[1]);
+                Console.WriteLine("OpenDevice: " + second.InstanceId);
+                if (!failed.Wait(3000))
+                {
+                    second.Close();
+                    Console.WriteLine("Close: done");
+                }
+            }
         }
         Console.WriteLine("Dispose: service stopped");
     }

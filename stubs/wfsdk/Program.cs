@@ -2,7 +2,10 @@
  * Stand-in for wfsdk.exe, the camera device service that WFSDK starts as "wfsdk.exe server": not
  * the service. It serves the WFSdk gRPC service on 127.0.0.1:27379 with two simulated cameras whose
  * previews and pictures are drawn with System.Drawing, and stops when a line arrives on its
- * standard input.
+ * standard input. The environment variable WFSDK_FAILING lists device addresses (commas or spaces):
+ * an instance opened on a listed device fails about a second after it opens, as a device whose
+ * connection breaks. Its id goes out on every open ReadFailedInstances stream, its open preview and
+ * properties streams end, and later calls on it get NotFound. Unset, nothing fails.
  */
 using System;
 using System.Collections.Concurrent;
@@ -37,6 +40,7 @@ internal class CameraService : WFSdk.WFSdkBase
     {
         public int Camera;
         public Properties Props;
+        public readonly CancellationTokenSource Failed = new CancellationTokenSource();
         public event Action Changed;
         public void Change() => Changed?.Invoke();
     }
@@ -47,10 +51,13 @@ internal class CameraService : WFSdk.WFSdkBase
         new Device { Name = "Simulated camera 2", Address = "sim:2" }
     };
     private static readonly string[] whiteBalances = { "Auto", "Daylight", "Cloudy", "Tungsten", "Fluorescent" };
+    private static readonly string[] failing =
+        (Environment.GetEnvironmentVariable("WFSDK_FAILING") ?? "").Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
     private static readonly Color[] tints = { Color.Gray, Color.Khaki, Color.LightSteelBlue, Color.Orange, Color.PaleGreen };
 
     private readonly ConcurrentDictionary<string, Instance> instances = new ConcurrentDictionary<string, Instance>();
     private int lastInstance;
+    private event Action<string> instanceFailed;
 
     private DevicesList list()
     {
@@ -97,6 +104,8 @@ internal class CameraService : WFSdk.WFSdkBase
         };
         string id = request.Address + "#" + Interlocked.Increment(ref lastInstance);
         instances[id] = new Instance { Camera = camera, Props = props };
+        if (Array.IndexOf(failing, request.Address) >= 0)
+            Task.Delay(1000).ContinueWith(_ => fail(id));
         return Task.FromResult(new OpenDeviceResp { InstanceId = id });
     }
 
@@ -105,6 +114,15 @@ internal class CameraService : WFSdk.WFSdkBase
         find(request.InstanceId);
         instances.TryRemove(request.InstanceId, out _);
         return Task.FromResult(new CloseDeviceResp());
+    }
+
+    private void fail(string instanceId)
+    {
+        // An instance closed within the second does not fail.
+        if (!instances.TryRemove(instanceId, out Instance inst))
+            return;
+        inst.Failed.Cancel();
+        instanceFailed?.Invoke(instanceId);
     }
 
     private static byte[] picture(Instance inst, int width, int height, int frame, ImageFormat format)
@@ -125,15 +143,18 @@ internal class CameraService : WFSdk.WFSdkBase
     public override async Task ReadPreview(ReadPreviewReq request, IServerStreamWriter<PreviewFrame> responseStream, ServerCallContext context)
     {
         var inst = find(request.InstanceId);
-        try
+        using (var end = CancellationTokenSource.CreateLinkedTokenSource(context.CancellationToken, inst.Failed.Token))
         {
-            for (int frame = 0; !context.CancellationToken.IsCancellationRequested; frame++)
+            try
             {
-                await responseStream.WriteAsync(new PreviewFrame { Data = ByteString.CopyFrom(picture(inst, 64, 48, frame, ImageFormat.Png)) });
-                await Task.Delay(100, context.CancellationToken);
+                for (int frame = 0; !end.IsCancellationRequested; frame++)
+                {
+                    await responseStream.WriteAsync(new PreviewFrame { Data = ByteString.CopyFrom(picture(inst, 64, 48, frame, ImageFormat.Png)) });
+                    await Task.Delay(100, end.Token);
+                }
             }
+            catch (TaskCanceledException) { }
         }
-        catch (TaskCanceledException) { }
     }
 
     public override Task<ShootResp> Shoot(ShootReq request, ServerCallContext context)
@@ -148,18 +169,20 @@ internal class CameraService : WFSdk.WFSdkBase
         var changed = new SemaphoreSlim(0);
         Action signal = () => changed.Release();
         inst.Changed += signal;
+        var end = CancellationTokenSource.CreateLinkedTokenSource(context.CancellationToken, inst.Failed.Token);
         try
         {
             while (true)
             {
                 await responseStream.WriteAsync(inst.Props);
-                await changed.WaitAsync(context.CancellationToken);
+                await changed.WaitAsync(end.Token);
             }
         }
         catch (OperationCanceledException) { }
         finally
         {
             inst.Changed -= signal;
+            end.Dispose();
         }
     }
 
@@ -197,8 +220,25 @@ internal class CameraService : WFSdk.WFSdkBase
         return Task.FromResult(new SetExposureModeResp());
     }
 
-    public override Task ReadFailedInstances(ReadFailedInstancesReq request, IServerStreamWriter<FailedInstance> responseStream, ServerCallContext context)
+    public override async Task ReadFailedInstances(ReadFailedInstancesReq request, IServerStreamWriter<FailedInstance> responseStream, ServerCallContext context)
     {
-        return untilCancelled(context.CancellationToken);
+        var failed = new ConcurrentQueue<string>();
+        var arrived = new SemaphoreSlim(0);
+        Action<string> signal = id => { failed.Enqueue(id); arrived.Release(); };
+        instanceFailed += signal;
+        try
+        {
+            while (true)
+            {
+                await arrived.WaitAsync(context.CancellationToken);
+                failed.TryDequeue(out string id);
+                await responseStream.WriteAsync(new FailedInstance { InstanceId = id });
+            }
+        }
+        catch (OperationCanceledException) { }
+        finally
+        {
+            instanceFailed -= signal;
+        }
     }
 }
