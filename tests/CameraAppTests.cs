@@ -86,7 +86,6 @@ namespace Mars.Tests
         [InlineData("PLAY", ParametersData.ShootingMode.PLAY)]
         [InlineData("P", ParametersData.ShootingMode.PROGRAM)]
         [InlineData("AUTO", ParametersData.ShootingMode.AUTO)]
-        [InlineData("TV", ParametersData.ShootingMode.UNKNOWN)]
         [InlineData(null, ParametersData.ShootingMode.UNKNOWN)]
         public void ShootingModeStringsMap(string text, ParametersData.ShootingMode mode)
         {

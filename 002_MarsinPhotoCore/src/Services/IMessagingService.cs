@@ -1,9 +1,9 @@
 namespace Mars.inPhoto.Core.Services
 {
-    /// <summary>
-    /// Messages between the program's parts.
-    /// </summary>
-    public interface IMessagingService
-    {
-    }
+	/// <summary>
+	/// Messages between the program's parts.
+	/// </summary>
+	public interface IMessagingService
+	{
+	}
 }
