@@ -101,10 +101,8 @@ namespace MagicWandCore
             }
 
             Bitmap res;
-            using (var m = new MemoryStream(buf))
-            {
-                res = new Bitmap(m);
-            }
+            // The stream stays open: the bitmap reads from it for as long as the bitmap lives.
+            res = new Bitmap(new MemoryStream(buf));
 
             return res;
         }
