@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Bribetec;
@@ -102,6 +104,47 @@ namespace Mars.Tests
                     Thread.Sleep(300);
                 }
             });
+        }
+
+        [Fact]
+        public void PreviewStartsAgainForANewHandlerAfterAHandlerThrew()
+        {
+            WithCamera(0, camera =>
+            {
+                var threw = new ManualResetEventSlim();
+                WFSDK.Camera.NewPreviewFrameHandler once = f => { if (!threw.IsSet) { threw.Set(); throw new InvalidOperationException(); } };
+                camera.NewPreviewFrame += once;
+                Assert.True(threw.Wait(5000));
+                Thread.Sleep(100);
+                WFSDK.Camera.NewPreviewFrameHandler handler = null;
+                Next<Bitmap>(h => camera.NewPreviewFrame += handler = new WFSDK.Camera.NewPreviewFrameHandler(h), f => true);
+                camera.NewPreviewFrame -= handler;
+                camera.NewPreviewFrame -= once;
+            });
+        }
+
+        [Fact]
+        public void StreamsOpenAgainWhenTheServiceIsBack()
+        {
+            using (var sdk = Start())
+            {
+                var lists = new BlockingCollection<Device[]>();
+                sdk.DevicesListChanged += lists.Add;
+                var wait = new CancellationTokenSource(15000).Token;
+                lists.Take(wait);
+
+                var proc = typeof(WFSDK.WFSDK).GetField("proc", BindingFlags.NonPublic | BindingFlags.Instance);
+                var service = (Process)proc.GetValue(sdk);
+                service.StandardInput.WriteLine();
+                service.WaitForExit();
+                service.StartInfo.EnvironmentVariables["WFSDK_FAILING"] = "sim:2";
+                proc.SetValue(sdk, Process.Start(service.StartInfo));
+
+                // Only a stream opened on the new service brings a list and the failed instance.
+                Assert.Equal(2, lists.Take(wait).Length);
+                var camera = sdk.OpenDevice(sdk.GetDevices()[1]);
+                Assert.Equal(camera.InstanceId, Next<string>(h => sdk.InstanceFail += new WFSDK.WFSDK.InstanceFailHandler(h), id => true));
+            }
         }
 
         [Fact]

@@ -89,7 +89,7 @@ namespace WFSDK
             if (previewEnabled)
                 return;
 
-            readPreviewCancel = new CancellationTokenSource();
+            var cancel = readPreviewCancel = new CancellationTokenSource();
             var stream = sdk.client.ReadPreview(new Bribetec.ReadPreviewReq
             {
                 InstanceId = instanceId
@@ -112,7 +112,13 @@ namespace WFSDK
                 }
             }
             catch (Exception e)
-            { }
+            {
+                // A failed stream or a throwing subscriber ends this stream; unless a newer one has
+                // started, it is cancelled so that the next subscriber starts a new one.
+                lock (newPreviewFrameLock)
+                    if (cancel == readPreviewCancel)
+                        stopPreview();
+            }
         }
 
         protected void stopPreview()
@@ -183,7 +189,7 @@ namespace WFSDK
             if (readPropertiesCancel != null)
             {
                 readPropertiesCancel.Cancel();
-                readPreviewCancel = null;
+                readPropertiesCancel = null;
             }
         }
 

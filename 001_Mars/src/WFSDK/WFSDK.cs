@@ -57,14 +57,19 @@ namespace WFSDK {
 
 			while (true) {
 				try {
-					// Reading ends when the stream completes or throws, including on cancellation
-					// from Dispose; the exception is swallowed.
+					// Reading ends when the stream completes or Dispose cancels it; any other failure
+					// is swallowed and the stream opened again below.
 					while (await stream.ResponseStream.MoveNext()) {
 						var devList = stream.ResponseStream.Current.Devices.ToArray();
 						prevDevicesList = devList; // copies the reference to a variable that is used when a new handler subscribes
 						devicesListChangedInternal?.Invoke(prevDevicesList);
 					}
 				} catch (Exception) {
+					// Unless Dispose cancelled it, a failed stream is opened again once the service is ready.
+					if (!readDevicesCancel.IsCancellationRequested) {
+						stream = client.ReadDevices(new ReadDevicesReq(), new CallOptions(cancellationToken: readDevicesCancel.Token).WithWaitForReady());
+						continue;
+					}
 				}
 				break;
 			}
@@ -84,6 +89,11 @@ namespace WFSDK {
 						InstanceFail?.Invoke(instId);
 					}
 				} catch (Exception) {
+					// Unless Dispose cancelled it, a failed stream is opened again once the service is ready.
+					if (!readFailedInstancesCancel.IsCancellationRequested) {
+						stream = client.ReadFailedInstances(new ReadFailedInstancesReq(), new CallOptions(cancellationToken: readFailedInstancesCancel.Token).WithWaitForReady());
+						continue;
+					}
 				}
 				break;
 			}

@@ -248,8 +248,8 @@ namespace Mars.inPhoto.Cs.Camera
                 if (changed)
                     curr_val = new_val;
             }
-            if (changed && PropertyChangedByCamera != null)
-                PropertyChangedByCamera(this, EventArgs.Empty);
+            if (changed)
+                PropertyChangedByCamera?.Invoke(this, EventArgs.Empty);
         }
         private int GetByCamera(ref int val)
         {
@@ -719,8 +719,7 @@ namespace Mars.inPhoto.Cs.Camera
 
         protected void SendPropertyChangedByCamera()
         {
-            if (PropertyChangedByCamera != null)
-                PropertyChangedByCamera(this, EventArgs.Empty);
+            PropertyChangedByCamera?.Invoke(this, EventArgs.Empty);
         }
 
         public object Clone()
