@@ -31,7 +31,7 @@ internal static class Widescreen
     {
         // Accepts aspect ratios within 1% of 16:9: 1920x1080 gives 0, 1366x768 gives 600 ≤ 12288,
         // and 1920x1200 gives 192000 > 19200.
-        return mode.Width >= 640 && mode.Height >= 480 && Math.Abs((long)9 * mode.Width - (long)16 * mode.Height) * 100L <= (long)16 * mode.Height;
+        return mode.Width >= 640 && mode.Height >= 480 && Math.Abs(9L * mode.Width - 16L * mode.Height) * 100L <= 16L * mode.Height;
     }
 
     internal static string InitialResolution(string profile, string[] args)
