@@ -77,7 +77,7 @@ namespace MagicWandCore
 
         public unsafe static Bitmap ResizeImage(Bitmap bmp)
         {
-            byte[] png = null;
+            byte[] png;
             using (var m = new MemoryStream())
             {
                 // The image crosses into native code as PNG bytes, and the result comes back as
@@ -86,7 +86,7 @@ namespace MagicWandCore
                 png = m.ToArray();
             }
 
-            var p = resize_image(png, (uint)(png.Length));
+            var p = resize_image(png, (uint)png.Length);
             // A zero handle is the only failure signal from resize_image, and it is turned into an
             // exception here.
             if (p == System.IntPtr.Zero) throw new System.Exception("MagicWandCore: resize_image failed");
@@ -100,11 +100,8 @@ namespace MagicWandCore
                 copy_and_free_out_data(p, a);
             }
 
-            Bitmap res;
             // The stream stays open: the bitmap reads from it for as long as the bitmap lives.
-            res = new Bitmap(new MemoryStream(buf));
-
-            return res;
+            return new Bitmap(new MemoryStream(buf));
         }
 
         public static void Init(string logFile)
